@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Main has an empty body, so calling it does nothing.
+/// </summary>
+[System.Serializable]
+public class JS_demoPlayer : MonoBehaviour
+{
+    public void Main(){}
+}
