@@ -3,6 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class NewBehaviourScript : MonoBehaviour
 {
+    public float speed;
     public NewBehaviourScript () {
     	speed = 10;
     }
